@@ -1,0 +1,7 @@
+namespace FarmerProxyApi
+{
+    public interface IReloadable
+    {
+        void Reload();
+    }
+}

@@ -1,0 +1,9 @@
+namespace FarmerProxyApi.Notifications
+{
+    public enum Level
+    {
+        Information,
+        Warning,
+        Error
+    }
+}

@@ -1,0 +1,8 @@
+namespace FarmerProxyApi.Notifications
+{
+    public class Notification
+    {
+        public string Message { get; set; }
+        public Level Level { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace FarmerProxyApi.UI
+{
+    public enum TaskbarProgressMode
+    {
+        NoProgress,
+        Indeterminate,
+        Normal,
+        Error,
+        Paused
+    }
+}
