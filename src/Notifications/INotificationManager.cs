@@ -13,6 +13,6 @@ namespace FarmerProxyApi.Notifications
         DialogResult ShowError(string error);
         DialogResult ShowWarning(string warning);
 
-        DialogResult Show(string text, System.Windows.Forms.DialogResult[] buttons);
+        DialogResult Show(string text, DialogResult[] buttons);
     }
 }
